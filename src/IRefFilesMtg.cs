@@ -5,7 +5,7 @@ namespace Briraria.Delo.Meetings.Model {
     /// <summary>
     /// Файлы объектов. Расширение порта Платформы
     /// </summary>
-    public interface IRefFilesMtg {
+    public interface IRefFilesMtg : Briraria.Delo.Platform.Storage.Model.IRefFile {
         /// <summary>
         /// связанные документы
         /// </summary>
