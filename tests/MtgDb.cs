@@ -1,23 +1,32 @@
+using Briraria.Delo.Platform.Storage.Model;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 
 namespace Briraria.Delo.Meetings.Model.Tests;
 
-/// <summary>A meetings context on a fresh in-memory SQLite database, with a small set of saved data.</summary>
+/// <summary>The meetings context and the platform's data context, each on a fresh in-memory SQLite database.</summary>
 public sealed class MtgDb : IDisposable
 {
     private readonly SqliteConnection _connection = new("DataSource=:memory:");
+    private readonly SqliteConnection _dataConnection = new("DataSource=:memory:");
 
     public MtgDb()
     {
-        _connection.Open();
-        Context = new MtgContext(new DbContextOptionsBuilder<MtgContext>()
-            .UseSqlite(_connection, sqlite => sqlite.UseRelationalNulls()).Options);
-        Context.Database.EnsureCreated();
+        Context = Open<MtgContext>(_connection, options => new MtgContext(options));
+        Data = Open<DataContext>(_dataConnection, options => new DataContext(options));
     }
 
     public MtgContext Context { get; }
     public IMtgContext Mtg => Context;
+    public DataContext Data { get; }
+
+    private static T Open<T>(SqliteConnection connection, Func<DbContextOptions<T>, T> create) where T : DbContext
+    {
+        connection.Open();
+        var context = create(new DbContextOptionsBuilder<T>().UseSqlite(connection, sqlite => sqlite.UseRelationalNulls()).Options);
+        context.Database.EnsureCreated();
+        return context;
+    }
 
     public T Add<T>(T entity, Action<T> fill)
     {
@@ -27,10 +36,19 @@ public sealed class MtgDb : IDisposable
         return entity;
     }
 
+    public T AddData<T>(T entity) where T : class
+    {
+        Data.Add(entity);
+        Data.SaveChanges();
+        return entity;
+    }
+
     public void Dispose()
     {
         Context.Dispose();
+        Data.Dispose();
         _connection.Dispose();
+        _dataConnection.Dispose();
     }
 }
 
@@ -48,7 +66,7 @@ public sealed class Seed
         DecisionType = db.Add(mtg.CreateMtgDecisionType(), x => x.ClassifName = "Утвердить");
         db.Add(mtg.CreateMtgIssueType(), x => x.Name = "Основной");
         IssueType = db.Add(mtg.CreateMtgIssueType(), x => x.Name = "Разное");
-        FirstMeeting = db.Add(mtg.CreateMtgMeeting(), x => { x.Name = "Первое"; x.DueDep = "0.1."; x.ApproveDuePerson = "0.2."; });
+        FirstMeeting = db.Add(mtg.CreateMtgMeeting(), x => { x.Name = "Первое"; x.DueDep = "0.1."; x.ApproveDuePerson = "0.3."; });
         Meeting = db.Add(mtg.CreateMtgMeeting(), x => { x.Name = "Второе"; x.DueDep = "0.2."; });
         FirstIssue = db.Add(mtg.CreateMtgIssue(), x => { x.IsnMtgMeeting = FirstMeeting.IsnMtgMeeting; x.IsnMtgIssueType = 1; x.IsnMtgDecisionType = 1; });
         SecondIssue = db.Add(mtg.CreateMtgIssue(), x => x.IsnMtgMeeting = FirstMeeting.IsnMtgMeeting);
