@@ -187,6 +187,17 @@ public class MtgContextTests : IDisposable
     }
 
     [Fact]
+    public void ParentsAreReadEachTimeTheQueryRuns()
+    {
+        List<IMtgMeeting> meetings = [];
+        var issues = Mtg.MtgIssues_Queryable_Of(meetings);
+        Assert.Empty(issues);
+        meetings.Add(_s.Meeting);
+        Returns(issues, _s.Issue);
+        Returns(Mtg.MtgIssues_Queryable_Of(Mtg.MtgMeetings.Where(m => m.DueDep == "0.2.")), _s.Issue);
+    }
+
+    [Fact]
     public void RepeatedKeysGiveEachRowOnceAndNoKeysGiveNoRows()
     {
         var key = _s.Meeting.GetPrimaryKeyRecord();
