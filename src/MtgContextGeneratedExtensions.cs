@@ -10,6 +10,9 @@ namespace Briraria.Delo.Meetings.Model
     using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations;
     using Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.Extensions;
     
+    /// <summary>
+    /// Класс, содержащий сгенерированные методы-расширения для класса <see cref="MtgContext"/>. Не изменяйте содержимое класса. Сгенерировано автоматически на основании сущностей модели.
+    /// </summary>
     [Static]
 	[Shared]
 	public static partial class MtgContextGeneratedExtensions
