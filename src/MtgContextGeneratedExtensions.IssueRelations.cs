@@ -14,9 +14,8 @@ namespace Briraria.Delo.Meetings.Model
             var pksAsQueryable = context.AsQueryable(mtgIssueTypePkRecords, null);
             // Nothing is executed here; the caller gets a composable query, and the key sequence
             // is read only when the query runs.
-            System.Linq.IQueryable<IMtgIssueType> result = context.MtgIssueTypes
+            return context.MtgIssueTypes
             .Where(c => pksAsQueryable.Any(k => c.IsnMtgIssueType == k.Item1));
-            return result;
         }
         
         public static System.Linq.IQueryable<IMtgIssueType> MtgIssueType_Queryable_Of(this IMtgContext context, System.Collections.Generic.IEnumerable<IMtgIssue> parents)
@@ -49,8 +48,7 @@ namespace Briraria.Delo.Meetings.Model
         public static System.Linq.IQueryable<IMtgOpinion> MtgOpinion_Queryable_By_IsnMtgIssue(this IMtgContext context, System.Collections.Generic.IEnumerable<KeyRecord<long>> mtgIssuePkRecords)
         {
             var pksAsQueryable = context.AsQueryable(mtgIssuePkRecords, null);
-            System.Linq.IQueryable<IMtgOpinion> result = context.MtgOpinions.Where(c => pksAsQueryable.Any(k => c.IsnMtgIssue == k.Item1));
-            return result;
+            return context.MtgOpinions.Where(c => pksAsQueryable.Any(k => c.IsnMtgIssue == k.Item1));
         }
         
         public static System.Linq.IQueryable<IMtgOpinion> MtgOpinions_Queryable_Of(this IMtgContext context, System.Collections.Generic.IEnumerable<IMtgIssue> parents)
@@ -66,8 +64,7 @@ namespace Briraria.Delo.Meetings.Model
         public static System.Linq.IQueryable<IMtgIssueDecision> MtgIssueDecision_Queryable_By_IsnMtgIssue(this IMtgContext context, System.Collections.Generic.IEnumerable<KeyRecord<long>> mtgIssuePkRecords)
         {
             var pksAsQueryable = context.AsQueryable(mtgIssuePkRecords, null);
-            System.Linq.IQueryable<IMtgIssueDecision> result = context.MtgIssueDecisions.Where(c => pksAsQueryable.Any(k => c.IsnMtgIssue == k.Item1));
-            return result;
+            return context.MtgIssueDecisions.Where(c => pksAsQueryable.Any(k => c.IsnMtgIssue == k.Item1));
         }
         
         public static System.Linq.IQueryable<IMtgIssueDecision> MtgIssueDecisions_Queryable_Of(this IMtgContext context, System.Collections.Generic.IEnumerable<IMtgIssue> parents)
@@ -82,8 +79,7 @@ namespace Briraria.Delo.Meetings.Model
         public static System.Linq.IQueryable<IMtgIssueRubric> MtgIssueRubric_Queryable_By_IsnMtgIssue(this IMtgContext context, System.Collections.Generic.IEnumerable<KeyRecord<long>> mtgIssuePkRecords)
         {
             var pksAsQueryable = context.AsQueryable(mtgIssuePkRecords, null);
-            System.Linq.IQueryable<IMtgIssueRubric> result = context.MtgIssueRubrics.Where(c => pksAsQueryable.Any(k => c.IsnMtgIssue == k.Item1));
-            return result;
+            return context.MtgIssueRubrics.Where(c => pksAsQueryable.Any(k => c.IsnMtgIssue == k.Item1));
         }
         
         public static System.Linq.IQueryable<IMtgIssueRubric> MtgIssueRubrics_Queryable_Of(this IMtgContext context, System.Collections.Generic.IEnumerable<IMtgIssue> parents)
@@ -100,8 +96,7 @@ namespace Briraria.Delo.Meetings.Model
             var pksAsQueryable = context.AsQueryable(mtgIssuePkRecords, null);
             // Links are matched by owner key and by OwnerKind "issue" together, so a link with the
             // same IsnOwner but a different owner kind is never returned.
-            System.Linq.IQueryable<IMtgLink> result = context.MtgLinks.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.OwnerKind == "issue");
-            return result;
+            return context.MtgLinks.Where(c => pksAsQueryable.Any(k => c.IsnOwner == k.Item1) && c.OwnerKind == "issue");
         }
         
         public static System.Linq.IQueryable<IMtgLink> MtgLinks_Queryable_Of(this IMtgContext context, System.Collections.Generic.IEnumerable<IMtgIssue> parents)

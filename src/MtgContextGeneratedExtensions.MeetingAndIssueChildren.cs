@@ -129,11 +129,11 @@ namespace Briraria.Delo.Meetings.Model
 			var pksAsQueryable = context.AsQueryable(mtgMeetingPkRecords);
 
 			// Files are matched on IsnObject and also on RefFileType 11, because IsnObject alone
-			// does not identify the owning entity kind. The comparison is written against a
-			// nullable long, so rows with a null RefFileType never match.
+			// does not identify the owning entity kind. RefFileType is a nullable long, so rows
+			// with a null RefFileType never match.
 			return context.RefFiles
 				.Where(c =>
-					(pksAsQueryable.Any(k => c.IsnObject == k.Item1)) && c.RefFileType == (long?)11);
+					(pksAsQueryable.Any(k => c.IsnObject == k.Item1)) && c.RefFileType == 11);
 		}
 
         /// <summary>
