@@ -364,8 +364,8 @@ public static partial class MtgContextGeneratedExtensions
         IEnumerable<KeyRecord<long>> mtgIssueRubricPkRecords
     )
     {
-        // Rubrics are matched on IsnIssueRubric. Unlike the other sections, this one has no method
-        // that goes from rubrics to issues.
+        // Rubrics are matched on IsnIssueRubric. The method that goes from rubrics to issues is in
+        // MtgContextGeneratedExtensions.RubricsAndParticipants.cs.
         var pksAsQueryable = context.AsQueryable(mtgIssueRubricPkRecords);
 
         // A rubric matches when its IsnIssueRubric equals any key record's Item1. Duplicate keys
