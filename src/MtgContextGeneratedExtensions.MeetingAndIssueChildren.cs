@@ -23,7 +23,7 @@ namespace Briraria.Delo.Meetings.Model
 			// is empty and the query matches nothing. The Select is lazy, so the parents sequence
 			// is read only when the keys are used, not at this call.
 			var pks = parents.Where(entity => entity.IsnMtgMeeting.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgMeeting.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgMeeting.Value));
 
             return MtgMeetingRubric_Queryable_By_IsnMtgMeeting(context, pks);
         }
@@ -66,7 +66,7 @@ namespace Briraria.Delo.Meetings.Model
 			// Only meetings that already have a key take part; an empty result means no keyed
 			// parents, not a failed lookup.
 			var pks = parents.Where(entity => entity.IsnMtgMeeting.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgMeeting.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgMeeting.Value));
 
             return MrevtEvent_Queryable_By_IsnMtgMeeting(context, pks);
         }
@@ -107,7 +107,7 @@ namespace Briraria.Delo.Meetings.Model
 		public static IQueryable<IMtgLink> MtgLinks_Queryable_Of(this IMtgContext context, IEnumerable<IMtgMeeting> parents)
         {
 			var pks = parents.Where(entity => entity.IsnMtgMeeting.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgMeeting.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgMeeting.Value));
 
             return MtgLinks_Queryable_By_MtgMeetingIsnMtgMeeting(context, pks);
         }
@@ -147,7 +147,7 @@ namespace Briraria.Delo.Meetings.Model
 		public static IQueryable<IRefFile> RefFiles_Queryable_Of(this IDataContext context, IEnumerable<IMtgMeeting> parents)
         {
 			var pks = parents.Where(entity => entity.IsnMtgMeeting.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgMeeting.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgMeeting.Value));
 
             return RefFiles_Queryable_By_MtgMeetingIsnMtgMeeting(context, pks);
         }
@@ -188,7 +188,7 @@ namespace Briraria.Delo.Meetings.Model
 			// Agenda items with a null IsnMtgIssue are left out, the same way unsaved meetings are
 			// left out above.
 			var pks = parents.Where(entity => entity.IsnMtgIssue.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgIssue.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgIssue.Value));
 
             return MtgInvited_Queryable_By_IsnMtgIssue(context, pks);
         }
@@ -227,7 +227,7 @@ namespace Briraria.Delo.Meetings.Model
 			// Co-invitees use the same IsnMtgIssue key as invitees, so one set of agenda items can
 			// be passed to both methods.
 			var pks = parents.Where(entity => entity.IsnMtgIssue.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgIssue.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgIssue.Value));
 
             return MtgCoinvited_Queryable_By_IsnMtgIssue(context, pks);
         }
@@ -250,7 +250,7 @@ namespace Briraria.Delo.Meetings.Model
 			// IsnMtgMeeting. The query returns the meetings those items belong to, not the items
 			// themselves. Several items of one meeting give the same key more than once.
 			var pks = parents.Where(entity => entity.IsnMtgMeeting.HasValue)
-				.Select(entity => new Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>(entity.IsnMtgMeeting.Value));
+				.Select(entity => new KeyRecord<long>(entity.IsnMtgMeeting.Value));
 
             return MtgMeeting_Queryable_By_IsnMtgMeeting(context, pks);
         }

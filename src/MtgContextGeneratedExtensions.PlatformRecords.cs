@@ -11,7 +11,7 @@ namespace Briraria.Delo.Meetings.Model
 {
 	public static partial class MtgContextGeneratedExtensions
 	{
-		public static System.Linq.IQueryable<Briraria.Delo.Meetings.Model.IMtgLink> MtgLink_Queryable_By_IsnRefFile(this Briraria.Delo.Meetings.Model.IMtgContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> refFilePkRecords)
+		public static System.Linq.IQueryable<IMtgLink> MtgLink_Queryable_By_IsnRefFile(this IMtgContext context, IEnumerable<KeyRecord<long>> refFilePkRecords)
 		{
 			// The keys go to the database as a table-valued parameter, and the filter becomes a
 			// semi-join: each link is returned at most once, even when a key repeats.
@@ -28,7 +28,7 @@ namespace Briraria.Delo.Meetings.Model
 			return context.MtgLink_Queryable_By_IsnRefFile(parentsPks);
 		}
 
-		public static System.Linq.IQueryable<Briraria.Delo.Platform.Storage.Model.IMrevtEvent> MrevtEvent_Queryable_By_IsnEvent(this Briraria.Delo.Platform.Storage.Model.IDataContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> mrevtEventPkRecords)
+		public static System.Linq.IQueryable<IMrevtEvent> MrevtEvent_Queryable_By_IsnEvent(this IDataContext context, IEnumerable<KeyRecord<long>> mrevtEventPkRecords)
 		{
 			// Duplicate event keys do not duplicate rows, because Any tests for existence only.
 			var pksAsQueryable = context.AsQueryable(mrevtEventPkRecords);
@@ -44,7 +44,7 @@ namespace Briraria.Delo.Meetings.Model
 			return context.MtgMeeting_Queryable_By_IsnMtgMeeting(parentsPks);
 		}
 
-		public static System.Linq.IQueryable<Briraria.Delo.Meetings.Model.IMtgParticipant> MtgParticipant_Queryable_By_IsnContact(this Briraria.Delo.Meetings.Model.IMtgContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<long>> contactPkRecords)
+		public static System.Linq.IQueryable<IMtgParticipant> MtgParticipant_Queryable_By_IsnContact(this IMtgContext context, IEnumerable<KeyRecord<long>> contactPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(contactPkRecords);
 			return context.MtgParticipants
@@ -58,7 +58,7 @@ namespace Briraria.Delo.Meetings.Model
 			return context.MtgParticipant_Queryable_By_IsnContact(parentsPks);
 		}
 
-		public static System.Linq.IQueryable<Briraria.Delo.Meetings.Model.IMtgMeeting> MtgMeeting_Queryable_By_DueDep(this Briraria.Delo.Meetings.Model.IMtgContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<string>> departmentPkRecords)
+		public static System.Linq.IQueryable<IMtgMeeting> MtgMeeting_Queryable_By_DueDep(this IMtgContext context, IEnumerable<KeyRecord<string>> departmentPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(departmentPkRecords);
 			return context.MtgMeetings
@@ -74,7 +74,7 @@ namespace Briraria.Delo.Meetings.Model
 			return context.MtgMeeting_Queryable_By_DueDep(parentsPks);
 		}
 
-		public static System.Linq.IQueryable<Briraria.Delo.Meetings.Model.IMtgMeeting> MtgMeeting_Queryable_By_ApproveDuePerson(this Briraria.Delo.Meetings.Model.IMtgContext context, System.Collections.Generic.IEnumerable<Briraria.Platform.Storage.EntityFrameworkCore.TvpOperations.KeyRecord<string>> departmentPkRecords)
+		public static System.Linq.IQueryable<IMtgMeeting> MtgMeeting_Queryable_By_ApproveDuePerson(this IMtgContext context, IEnumerable<KeyRecord<string>> departmentPkRecords)
 		{
 			var pksAsQueryable = context.AsQueryable(departmentPkRecords);
 			return context.MtgMeetings
